@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class PlayerScript : MonoBehaviour {
+
+    public static float speed;
+    public static float xSpeed;
+}
